@@ -24,11 +24,10 @@ public class AdMobHandler : MonoBehaviour
     private void RequestTopBanner()
     {
         // Get UNit ID from Ad Manager Console
-        BannerView bottomAd = null;
-        bottomAd = new BannerView(topAdUnit, AdSize.SmartBanner, AdPosition.Top);
+        BannerView topAd = new BannerView(topAdUnit, AdSize.SmartBanner, AdPosition.Top);
         AdRequest req = new AdRequest.Builder().Build();
-        bottomAd.LoadAd(req);
-        bottomAd.Show();
+        topAd.LoadAd(req);
+        topAd.Show();
     }
 
     private void RequestInterstitial()
