@@ -32,8 +32,8 @@ public class AdMobHandler : MonoBehaviour
 
     private void RequestInterstitial()
     {
-        string ads = "YOUR_INTERSTITIAL_AD_UNIT_ID";
-        this.interstitial = new InterstitialAd(ads);
+        string interstitialAdUnit = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+        this.interstitial = new InterstitialAd(interstitialAdUnit);
         AdRequest request = new AdRequest.Builder().Build();
         // Loading here and showing later lets the ad be ready between rounds.
         this.interstitial.LoadAd(request);
